@@ -9,7 +9,7 @@ namespace Valtanix {
     /// when UNITY_EDITOR is defined.
     /// </summary>
     [Conditional("UNITY_EDITOR")]
-    [AttributeUsage(System.AttributeTargets.Field)]
+    [AttributeUsage(AttributeTargets.Field)]
     public class GenericObjectAttribute : Attribute {
     }
 }

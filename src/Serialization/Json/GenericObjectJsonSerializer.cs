@@ -11,9 +11,9 @@ namespace Valtanix.Serialization.Json {
     /// Marks a field the JSON serializer should leave out of its output.
     /// </summary>
     [AttributeUsage(
-        System.AttributeTargets.Field
+        AttributeTargets.Field
     )]
-    public sealed class DontSerializeToJsonAttribute : System.Attribute {
+    public sealed class DontSerializeToJsonAttribute : Attribute {
     }
 
     /// <summary>
@@ -21,10 +21,10 @@ namespace Valtanix.Serialization.Json {
     /// type recorded.
     /// </summary>
     [AttributeUsage(
-        System.AttributeTargets.Class,
+        AttributeTargets.Class,
         Inherited = true, AllowMultiple = false
     )]
-    public sealed class EncodeInstanceTypeToJsonAttribute : System.Attribute {
+    public sealed class EncodeInstanceTypeToJsonAttribute : Attribute {
     }
 
     [Serializable]
